@@ -1,0 +1,8 @@
+namespace SolvaDex {
+    public partial class LocalizedStrings {
+        public partial class ResourceNames {
+            public ResourceNames() {
+            }
+        }
+    }
+}
