@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+namespace SolvaDex {
 public partial class LocalizedStrings2
 {
     public static string DatabaseCompatibilityTest01CompletedSuccessfully
@@ -1585,5 +1586,6 @@ public partial class LocalizedStrings2
             return ResourceManager.GetString("FeatureIsUsedInBOMOperationCannotBeRemoved", _resourceCulture);
         }
     }
+}
 }
 #pragma warning restore 1591

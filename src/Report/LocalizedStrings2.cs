@@ -1,3 +1,4 @@
+namespace SolvaDex {
 public partial class LocalizedStrings2
 {
     public static string FeatureIsUsedInOperationCannotBeRemoved
@@ -1470,4 +1471,5 @@ public partial class LocalizedStrings2
             return ResourceManager.GetString("ItemGroupForOperation", _resourceCulture);
         }
     }
+}
 }

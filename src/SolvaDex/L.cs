@@ -665,10 +665,22 @@ namespace SolvaDex {
                     row});
         }
         
+        public static string RowMilestoneTypeCanOnlyBeMilestoneOrNoneForOperations {
+            get {
+                return ResourceManager.GetString("RowMilestoneTypeCanOnlyBeMilestoneOrNoneForOperations", _resourceCulture);
+            }
+        }
+        
         public static string RowMilestoneTypeCanOnlyBeMilestoneOrNoneForOperationsFormat(int row) {
             return ResourceStringFormatReplace(_resourceCulture, RowMilestoneTypeCanOnlyBeMilestoneOrNoneForOperations, new object[] {
                     "{row:i}",
                     row});
+        }
+        
+        public static string RowMilestoneTypeMustBeMilestoneOperationHasPositiveInHouseQuantity {
+            get {
+                return ResourceManager.GetString("RowMilestoneTypeMustBeMilestoneOperationHasPositiveInHouseQuantity", _resourceCulture);
+            }
         }
         
         public static string RowMilestoneTypeMustBeMilestoneOperationHasPositiveInHouseQuantityFormat(int row) {
@@ -677,10 +689,22 @@ namespace SolvaDex {
                     row});
         }
         
+        public static string RowMilestoneTypeOnlyAvailableForOperations {
+            get {
+                return ResourceManager.GetString("RowMilestoneTypeOnlyAvailableForOperations", _resourceCulture);
+            }
+        }
+        
         public static string RowMilestoneTypeOnlyAvailableForOperationsFormat(int row) {
             return ResourceStringFormatReplace(_resourceCulture, RowMilestoneTypeOnlyAvailableForOperations, new object[] {
                     "{row:i}",
                     row});
+        }
+        
+        public static string RowMiletoneTypeMustbeNoneItsIssueTypeIsBackflush {
+            get {
+                return ResourceManager.GetString("RowMiletoneTypeMustbeNoneItsIssueTypeIsBackflush", _resourceCulture);
+            }
         }
         
         public static string RowMiletoneTypeMustbeNoneItsIssueTypeIsBackflushFormat(int row) {
@@ -689,10 +713,22 @@ namespace SolvaDex {
                     row});
         }
         
+        public static string RowMustBeFollowedByUnfinishedProductBecauseOutsourced {
+            get {
+                return ResourceManager.GetString("RowMustBeFollowedByUnfinishedProductBecauseOutsourced", _resourceCulture);
+            }
+        }
+        
         public static string RowMustBeFollowedByUnfinishedProductBecauseOutsourcedFormat(int row) {
             return ResourceStringFormatReplace(_resourceCulture, RowMustBeFollowedByUnfinishedProductBecauseOutsourced, new object[] {
                     "{row:i}",
                     row});
+        }
+        
+        public static string RowOnlyLastOperationCanContainMainProduct {
+            get {
+                return ResourceManager.GetString("RowOnlyLastOperationCanContainMainProduct", _resourceCulture);
+            }
         }
         
         public static string RowOnlyLastOperationCanContainMainProductFormat(int row) {
@@ -701,10 +737,22 @@ namespace SolvaDex {
                     row});
         }
         
+        public static string RowOperationShouldBeMilestonedItsOutsourced {
+            get {
+                return ResourceManager.GetString("RowOperationShouldBeMilestonedItsOutsourced", _resourceCulture);
+            }
+        }
+        
         public static string RowOperationShouldBeMilestonedItsOutsourcedFormat(int row) {
             return ResourceStringFormatReplace(_resourceCulture, RowOperationShouldBeMilestonedItsOutsourced, new object[] {
                     "{row:i}",
                     row});
+        }
+        
+        public static string RowPersonDurationIsNegative {
+            get {
+                return ResourceManager.GetString("RowPersonDurationIsNegative", _resourceCulture);
+            }
         }
         
         public static string RowPersonDurationIsNegativeFormat(object arg0) {
@@ -713,10 +761,22 @@ namespace SolvaDex {
                     arg0});
         }
         
+        public static string RowPostingCodeIsMissing {
+            get {
+                return ResourceManager.GetString("RowPostingCodeIsMissing", _resourceCulture);
+            }
+        }
+        
         public static string RowPostingCodeIsMissingFormat(object arg0) {
             return ResourceStringFormatReplace(_resourceCulture, RowPostingCodeIsMissing, new object[] {
                     "{0}",
                     arg0});
+        }
+        
+        public static string RowPostingDateIsMissing {
+            get {
+                return ResourceManager.GetString("RowPostingDateIsMissing", _resourceCulture);
+            }
         }
         
         public static string RowPostingDateIsMissingFormat(object arg0) {
@@ -725,16 +785,34 @@ namespace SolvaDex {
                     arg0});
         }
         
+        public static string RowPostingTimeIsMissing {
+            get {
+                return ResourceManager.GetString("RowPostingTimeIsMissing", _resourceCulture);
+            }
+        }
+        
         public static string RowPostingTimeIsMissingFormat(object arg0) {
             return ResourceStringFormatReplace(_resourceCulture, RowPostingTimeIsMissing, new object[] {
                     "{0}",
                     arg0});
         }
         
+        public static string RowProductionOrderDocEntryDocLineAndWo {
+            get {
+                return ResourceManager.GetString("RowProductionOrderDocEntryDocLineAndWo", _resourceCulture);
+            }
+        }
+        
         public static string RowProductionOrderDocEntryDocLineAndWoFormat(object arg0) {
             return ResourceStringFormatReplace(_resourceCulture, RowProductionOrderDocEntryDocLineAndWo, new object[] {
                     "{0}",
                     arg0});
+        }
+        
+        public static string RowProductShouldBeMilestonedOperationIsOutsourced {
+            get {
+                return ResourceManager.GetString("RowProductShouldBeMilestonedOperationIsOutsourced", _resourceCulture);
+            }
         }
         
         public static string RowProductShouldBeMilestonedOperationIsOutsourcedFormat(int row, string prodCode) {
@@ -745,10 +823,22 @@ namespace SolvaDex {
                     prodCode});
         }
         
+        public static string RowRejectedQuantityIsNegative {
+            get {
+                return ResourceManager.GetString("RowRejectedQuantityIsNegative", _resourceCulture);
+            }
+        }
+        
         public static string RowRejectedQuantityIsNegativeFormat(object arg0) {
             return ResourceStringFormatReplace(_resourceCulture, RowRejectedQuantityIsNegative, new object[] {
                     "{0}",
                     arg0});
+        }
+        
+        public static string RowsCanceled {
+            get {
+                return ResourceManager.GetString("RowsCanceled", _resourceCulture);
+            }
         }
         
         public static string RowsCanceledFormat(int row) {
@@ -757,16 +847,34 @@ namespace SolvaDex {
                     row});
         }
         
+        public static string RowShiftMustBeUniqueInShiftDayType {
+            get {
+                return ResourceManager.GetString("RowShiftMustBeUniqueInShiftDayType", _resourceCulture);
+            }
+        }
+        
         public static string RowShiftMustBeUniqueInShiftDayTypeFormat(object arg0) {
             return ResourceStringFormatReplace(_resourceCulture, RowShiftMustBeUniqueInShiftDayType, new object[] {
                     "{0}",
                     arg0});
         }
         
+        public static string RowSupplierCodeMustBeUnique {
+            get {
+                return ResourceManager.GetString("RowSupplierCodeMustBeUnique", _resourceCulture);
+            }
+        }
+        
         public static string RowSupplierCodeMustBeUniqueFormat(int row) {
             return ResourceStringFormatReplace(_resourceCulture, RowSupplierCodeMustBeUnique, new object[] {
                     "{row:i}",
                     row});
+        }
+        
+        public static string RowUnfinishedMaterialMustBePrecededByExactlyOneCorrespondingUnfinishedProduct {
+            get {
+                return ResourceManager.GetString("RowUnfinishedMaterialMustBePrecededByExactlyOneCorrespondingUnfinishedProduct", _resourceCulture);
+            }
         }
         
         public static string RowUnfinishedMaterialMustBePrecededByExactlyOneCorrespondingUnfinishedProductFormat(int row, string matCode) {
@@ -777,12 +885,24 @@ namespace SolvaDex {
                     matCode});
         }
         
+        public static string RowUnfinishedMaterialMustHaveSameQuantityAsCorrespondingUnfinishedProduct {
+            get {
+                return ResourceManager.GetString("RowUnfinishedMaterialMustHaveSameQuantityAsCorrespondingUnfinishedProduct", _resourceCulture);
+            }
+        }
+        
         public static string RowUnfinishedMaterialMustHaveSameQuantityAsCorrespondingUnfinishedProductFormat(int row, string matCode) {
             return ResourceStringFormatReplace(_resourceCulture, RowUnfinishedMaterialMustHaveSameQuantityAsCorrespondingUnfinishedProduct, new object[] {
                     "{row:i}",
                     row,
                     "{matCode:s}",
                     matCode});
+        }
+        
+        public static string RowUnfinishedProductMustBeFollowedByCorrespondingUnfinishedMaterial {
+            get {
+                return ResourceManager.GetString("RowUnfinishedProductMustBeFollowedByCorrespondingUnfinishedMaterial", _resourceCulture);
+            }
         }
         
         public static string RowUnfinishedProductMustBeFollowedByCorrespondingUnfinishedMaterialFormat(object arg0, object arg1) {
@@ -793,10 +913,22 @@ namespace SolvaDex {
                     arg1});
         }
         
+        public static string RunningMRP {
+            get {
+                return ResourceManager.GetString("RunningMRP", _resourceCulture);
+            }
+        }
+        
         public static string RunningMRPFormat(object arg0) {
             return ResourceStringFormatReplace(_resourceCulture, RunningMRP, new object[] {
                     "{0}",
                     arg0});
+        }
+        
+        public static string SBO91ErrorCheck {
+            get {
+                return ResourceManager.GetString("SBO91ErrorCheck", _resourceCulture);
+            }
         }
         
         public static string SBO91ErrorCheckFormat(string boms, string pos) {
@@ -807,10 +939,22 @@ namespace SolvaDex {
                     pos});
         }
         
+        public static string SBOImagePathNotExists {
+            get {
+                return ResourceManager.GetString("SBOImagePathNotExists", _resourceCulture);
+            }
+        }
+        
         public static string SBOImagePathNotExistsFormat(object arg0) {
             return ResourceStringFormatReplace(_resourceCulture, SBOImagePathNotExists, new object[] {
                     "{0}",
                     arg0});
+        }
+        
+        public static string SBOImagePathNotValid {
+            get {
+                return ResourceManager.GetString("SBOImagePathNotValid", _resourceCulture);
+            }
         }
         
         public static string SBOImagePathNotValidFormat(object arg0) {
@@ -819,16 +963,34 @@ namespace SolvaDex {
                     arg0});
         }
         
+        public static string ScenarioHasBeenSuccessfullyRemoved {
+            get {
+                return ResourceManager.GetString("ScenarioHasBeenSuccessfullyRemoved", _resourceCulture);
+            }
+        }
+        
         public static string ScenarioHasBeenSuccessfullyRemovedFormat(string scenarioCode) {
             return ResourceStringFormatReplace(_resourceCulture, ScenarioHasBeenSuccessfullyRemoved, new object[] {
                     "{scenarioCode:s}",
                     scenarioCode});
         }
         
+        public static string ScrapQuantity {
+            get {
+                return ResourceManager.GetString("ScrapQuantity", _resourceCulture);
+            }
+        }
+        
         public static string ScrapQuantityFormat(object arg0) {
             return ResourceStringFormatReplace(_resourceCulture, ScrapQuantity, new object[] {
                     "{0}",
                     arg0});
+        }
+        
+        public static string SequenceDiagramToolTipAllocation {
+            get {
+                return ResourceManager.GetString("SequenceDiagramToolTipAllocation", _resourceCulture);
+            }
         }
         
         public static string SequenceDiagramToolTipAllocationFormat(string allocationCode, string operationState, string resourceCode, string resourceType, string amount) {
@@ -845,12 +1007,24 @@ namespace SolvaDex {
                     amount});
         }
         
+        public static string SequenceMaximumIsReachedForSequenceStart {
+            get {
+                return ResourceManager.GetString("SequenceMaximumIsReachedForSequenceStart", _resourceCulture);
+            }
+        }
+        
         public static string SequenceMaximumIsReachedForSequenceStartFormat(object arg0, object arg1) {
             return ResourceStringFormatReplace(_resourceCulture, SequenceMaximumIsReachedForSequenceStart, new object[] {
                     "{0}",
                     arg0,
                     "{1}",
                     arg1});
+        }
+        
+        public static string SerialBatchQuantityFromUserQueryDoesntMatchMaterialQuantity {
+            get {
+                return ResourceManager.GetString("SerialBatchQuantityFromUserQueryDoesntMatchMaterialQuantity", _resourceCulture);
+            }
         }
         
         public static string SerialBatchQuantityFromUserQueryDoesntMatchMaterialQuantityFormat(string matCode, decimal sbQty, decimal matQty) {
@@ -863,6 +1037,12 @@ namespace SolvaDex {
                     matQty});
         }
         
+        public static string SerialBatchQuantityFromUserQueryDoesntMatchProductQuantity {
+            get {
+                return ResourceManager.GetString("SerialBatchQuantityFromUserQueryDoesntMatchProductQuantity", _resourceCulture);
+            }
+        }
+        
         public static string SerialBatchQuantityFromUserQueryDoesntMatchProductQuantityFormat(string prodCode, decimal sbQty, decimal prodQty) {
             return ResourceStringFormatReplace(_resourceCulture, SerialBatchQuantityFromUserQueryDoesntMatchProductQuantity, new object[] {
                     "{prodCode:s}",
@@ -873,6 +1053,12 @@ namespace SolvaDex {
                     prodQty});
         }
         
+        public static string SerialNumberAlreadyUsed {
+            get {
+                return ResourceManager.GetString("SerialNumberAlreadyUsed", _resourceCulture);
+            }
+        }
+        
         public static string SerialNumberAlreadyUsedFormat(object arg0, object arg1) {
             return ResourceStringFormatReplace(_resourceCulture, SerialNumberAlreadyUsed, new object[] {
                     "{0}",
@@ -881,12 +1067,24 @@ namespace SolvaDex {
                     arg1});
         }
         
+        public static string SerialNumberForItemNotValidForProductionOrderOperation {
+            get {
+                return ResourceManager.GetString("SerialNumberForItemNotValidForProductionOrderOperation", _resourceCulture);
+            }
+        }
+        
         public static string SerialNumberForItemNotValidForProductionOrderOperationFormat(object arg0, object arg1) {
             return ResourceStringFormatReplace(_resourceCulture, SerialNumberForItemNotValidForProductionOrderOperation, new object[] {
                     "{0}",
                     arg0,
                     "{1}",
                     arg1});
+        }
+        
+        public static string SerialNumberNotValid {
+            get {
+                return ResourceManager.GetString("SerialNumberNotValid", _resourceCulture);
+            }
         }
         
         public static string SerialNumberNotValidFormat(object arg0) {

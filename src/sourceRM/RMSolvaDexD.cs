@@ -1,3 +1,4 @@
+namespace SolvaDex {
 public partial class LocalizedStrings {
 
     public static string BXPPDCSERBATCH_BXPIsSer {
@@ -1013,4 +1014,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("BXPPRODORDEROPER_BXPRowVr", _resourceCulture);
         }
     }
+}
 }

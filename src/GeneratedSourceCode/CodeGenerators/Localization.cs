@@ -1,3 +1,4 @@
+namespace SolvaDex {
 public partial class LocalizedStrings2 {
     
     public static string MRPAllocationForProductionOrderFinished {
@@ -1169,4 +1170,5 @@ public partial class LocalizedStrings2 {
             return ResourceManager.GetString("NoWarehouseForSupplier", _resourceCulture);
         }
     }
+}
 }

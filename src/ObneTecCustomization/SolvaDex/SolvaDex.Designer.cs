@@ -1,6 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Resources;
 
+namespace SolvaDex {
 public partial class LocalizedStrings {
     
     public static string OIBT_IXTENORAlcQt {
@@ -1334,4 +1335,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("OITT_BXPRVer", _resourceCulture);
         }
     }
+}
 }

@@ -3,64 +3,128 @@ namespace SolvaDex
 {
 	public partial class LocalizedStrings2
 	{
+		public static string SerialNumbersForItem {
+			get { return LocalizedStrings2.ResourceManager.GetString("SerialNumbersForItem", LocalizedStrings2._resourceCulture); }
+		}
+		
 		public static string SerialNumbersForItemFormat(string itemCode) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.SerialNumbersForItem, new object[] {"{itemCode:s}", itemCode});
+		}
+		
+		public static string SerialNumberUsedInAnotherJobCompletedBooking {
+			get { return LocalizedStrings2.ResourceManager.GetString("SerialNumberUsedInAnotherJobCompletedBooking", LocalizedStrings2._resourceCulture); }
 		}
 		
 		public static string SerialNumberUsedInAnotherJobCompletedBookingFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.SerialNumberUsedInAnotherJobCompletedBooking, new object[] {"{0}", arg0});
 		}
 		
+		public static string SerialOrBatchNumberNotSelected {
+			get { return LocalizedStrings2.ResourceManager.GetString("SerialOrBatchNumberNotSelected", LocalizedStrings2._resourceCulture); }
+		}
+		
 		public static string SerialOrBatchNumberNotSelectedFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.SerialOrBatchNumberNotSelected, new object[] {"{0}", arg0});
+		}
+		
+		public static string SerialOrBatchNumberWithItemNumberIsNotValidForThisProductionOrderOperation {
+			get { return LocalizedStrings2.ResourceManager.GetString("SerialOrBatchNumberWithItemNumberIsNotValidForThisProductionOrderOperation", LocalizedStrings2._resourceCulture); }
 		}
 		
 		public static string SerialOrBatchNumberWithItemNumberIsNotValidForThisProductionOrderOperationFormat(object arg0, object arg1) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.SerialOrBatchNumberWithItemNumberIsNotValidForThisProductionOrderOperation, new object[] {"{0}", arg0, "{1}", arg1});
 		}
 		
+		public static string ShiftDayTypeCannotBeRemovedIsReferenced {
+			get { return LocalizedStrings2.ResourceManager.GetString("ShiftDayTypeCannotBeRemovedIsReferenced", LocalizedStrings2._resourceCulture); }
+		}
+		
 		public static string ShiftDayTypeCannotBeRemovedIsReferencedFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.ShiftDayTypeCannotBeRemovedIsReferenced, new object[] {"{0}", arg0});
+		}
+		
+		public static string ShiftDayTypeHasAlreadyBeenDefined {
+			get { return LocalizedStrings2.ResourceManager.GetString("ShiftDayTypeHasAlreadyBeenDefined", LocalizedStrings2._resourceCulture); }
 		}
 		
 		public static string ShiftDayTypeHasAlreadyBeenDefinedFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.ShiftDayTypeHasAlreadyBeenDefined, new object[] {"{0}", arg0});
 		}
 		
+		public static string ShiftHasAlreadyBeenDefinedDefineDifferentCode {
+			get { return LocalizedStrings2.ResourceManager.GetString("ShiftHasAlreadyBeenDefinedDefineDifferentCode", LocalizedStrings2._resourceCulture); }
+		}
+		
 		public static string ShiftHasAlreadyBeenDefinedDefineDifferentCodeFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.ShiftHasAlreadyBeenDefinedDefineDifferentCode, new object[] {"{0}", arg0});
+		}
+		
+		public static string ShiftModelIsEmptyWorkCenter {
+			get { return LocalizedStrings2.ResourceManager.GetString("ShiftModelIsEmptyWorkCenter", LocalizedStrings2._resourceCulture); }
 		}
 		
 		public static string ShiftModelIsEmptyWorkCenterFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.ShiftModelIsEmptyWorkCenter, new object[] {"{0}", arg0});
 		}
 		
+		public static string ShiftPlanAlreadyDefinedUseDifferentCode {
+			get { return LocalizedStrings2.ResourceManager.GetString("ShiftPlanAlreadyDefinedUseDifferentCode", LocalizedStrings2._resourceCulture); }
+		}
+		
 		public static string ShiftPlanAlreadyDefinedUseDifferentCodeFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.ShiftPlanAlreadyDefinedUseDifferentCode, new object[] {"{0}", arg0});
+		}
+		
+		public static string ShiftToTimeMustBeDifferentThanFromTime {
+			get { return LocalizedStrings2.ResourceManager.GetString("ShiftToTimeMustBeDifferentThanFromTime", LocalizedStrings2._resourceCulture); }
 		}
 		
 		public static string ShiftToTimeMustBeDifferentThanFromTimeFormat(string shiftCode) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.ShiftToTimeMustBeDifferentThanFromTime, new object[] {"{shiftCode:s}", shiftCode});
 		}
 		
+		public static string ShiftToTimeMustBeHigherThanFromTime {
+			get { return LocalizedStrings2.ResourceManager.GetString("ShiftToTimeMustBeHigherThanFromTime", LocalizedStrings2._resourceCulture); }
+		}
+		
 		public static string ShiftToTimeMustBeHigherThanFromTimeFormat(string shiftCode) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.ShiftToTimeMustBeHigherThanFromTime, new object[] {"{shiftCode:s}", shiftCode});
+		}
+		
+		public static string StageStarted {
+			get { return LocalizedStrings2.ResourceManager.GetString("StageStarted", LocalizedStrings2._resourceCulture); }
 		}
 		
 		public static string StageStartedFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.StageStarted, new object[] {"{0}", arg0});
 		}
 		
+		public static string StartingMRPScenario {
+			get { return LocalizedStrings2.ResourceManager.GetString("StartingMRPScenario", LocalizedStrings2._resourceCulture); }
+		}
+		
 		public static string StartingMRPScenarioFormat(object arg0) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.StartingMRPScenario, new object[] {"{0}", arg0});
+		}
+		
+		public static string StockForItemInWarehouseIsNegativeC {
+			get { return LocalizedStrings2.ResourceManager.GetString("StockForItemInWarehouseIsNegativeC", LocalizedStrings2._resourceCulture); }
 		}
 		
 		public static string StockForItemInWarehouseIsNegativeCFormat(string ItemCode, string WHCode, double Quantity) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.StockForItemInWarehouseIsNegativeC, new object[] {"{ItemCode}", ItemCode, "{WHCode}", WHCode, "{Quantity:d}", Quantity});
 		}
 		
+		public static string SumOfQtyOnOrdQtyToOrdIsGreaterThanPlQtyLine {
+			get { return LocalizedStrings2.ResourceManager.GetString("SumOfQtyOnOrdQtyToOrdIsGreaterThanPlQtyLine", LocalizedStrings2._resourceCulture); }
+		}
+		
 		public static string SumOfQtyOnOrdQtyToOrdIsGreaterThanPlQtyLineFormat(int line) {
 			return LocalizedStrings2.ResourceStringFormatReplace(LocalizedStrings2._resourceCulture, LocalizedStrings2.SumOfQtyOnOrdQtyToOrdIsGreaterThanPlQtyLine, new object[] {"{line:i}", line});
+		}
+		
+		public static string SupplierCodeFromTo {
+			get { return LocalizedStrings2.ResourceManager.GetString("SupplierCodeFromTo", LocalizedStrings2._resourceCulture); }
 		}
 		
 		public static string SupplierCodeFromToFormat(object arg0, object arg1, object arg2) {
